@@ -47,4 +47,19 @@ namespace ResCimXplorer.My
             }
         }
     }
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::ResCimXplorer.My.MySettings Settings
+        {
+            get
+            {
+                return global::ResCimXplorer.My.MySettings.Default;
+            }
+        }
+    }
 }
