@@ -23,6 +23,7 @@ namespace ResCimXplorer
             // Delete the key and any existing subkeys.
             else
             {
+                rKey.Close();
                 Registry.CurrentUser.DeleteSubKeyTree(keyPath);
                 Interaction.MsgBox("リセット完了");
             }
