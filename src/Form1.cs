@@ -10,11 +10,10 @@ namespace ResCimXplorer
     {
         private void Button1_Click(object sender, EventArgs e)
         {
-            RegistryKey rKey;
             // The combo box text is used verbatim as the version segment, so "9.0" targets
             // Software\Cimatron\Cimatron E\9.0\CimXplor\ModalLayout.Pos.
             var keyPath = @"Software\Cimatron\Cimatron E\" + ComboBox1.Text + @"\CimXplor\ModalLayout.Pos";
-            rKey = Registry.CurrentUser.OpenSubKey(keyPath, true);
+            var rKey = Registry.CurrentUser.OpenSubKey(keyPath, true);
             // Null means this version has no customisation for the current user.
             if (rKey is null)
             {
