@@ -1,4 +1,3 @@
-#pragma warning disable CS0436 // Type conflicts with imported type
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -135,7 +134,7 @@ namespace ResCimXplorer.My
                 {
                     if (m_FormBeingCreated is not null)
                     {
-                        if (m_FormBeingCreated.ContainsKey(typeof(T)) is true)
+                        if (m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
                             throw new global::System.InvalidOperationException(Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
@@ -152,10 +151,7 @@ namespace ResCimXplorer.My
                     }
                     catch (System.Reflection.TargetInvocationException e) when (SetProjectError(e) && e.InnerException is not null)
                     {
-                        string resourceString;
-
-                        resourceString = Utils.GetResourceString("WinForms_SeeInnerException", e.InnerException.Message);
-                        throw new global::System.InvalidOperationException(resourceString, e.InnerException);
+                        throw new global::System.InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", e.InnerException.Message), e.InnerException);
                     }
                     finally
                     {
